@@ -5,7 +5,7 @@ namespace AxSB100PCXLib
     /// each method below must keep that interface's name, argument types and argument order.
     /// </summary>
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class AxSB100PCXEventMulticaster : SB100PCXLib._DSB100PCXEvents
+    public partial class AxSB100PCXEventMulticaster : SB100PCXLib._DSB100PCXEvents
     {
         /// <summary>
         /// Every event method dereferences this field, so the constructor must be given a non-null

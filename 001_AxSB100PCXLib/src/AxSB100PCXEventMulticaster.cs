@@ -17,15 +17,7 @@ namespace AxSB100PCXLib {
     /// <summary>
     ///Support class for the AxSB100PCX class
     ///</summary>
-    public class AxSB100PCXEventMulticaster : SB100PCXLib._DSB100PCXEvents {
-        
-        // A reference to the ActiveX container for raising events
-        private AxSB100PCX parent;
-        
-        // Constructor
-        public AxSB100PCXEventMulticaster(AxSB100PCX parent) {
-            this.parent = parent;
-        }
+    public partial class AxSB100PCXEventMulticaster : SB100PCXLib._DSB100PCXEvents {
         
         /// <summary>
         ///Forwards the event from the underlying object to the actual event on the ActiveX container

@@ -10,6 +10,12 @@ namespace SB100PCXLib
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)), System.Runtime.InteropServices.InterfaceType((short)2), System.Runtime.InteropServices.Guid("981F48F8-8342-4B4D-AA36-4FE2ED2CBDB0")]
     public interface _DSB100PCX
     {
+        [System.Runtime.InteropServices.DispId(1)]
+        int CommPort { get; set; }
+        [System.Runtime.InteropServices.DispId(2)]
+        bool ReadMark { get; set; }
+        [System.Runtime.InteropServices.DispId(3)]
+        int Baudrate { get; set; }
         /// <summary>
         /// The attribute block here is the same on every member below. PreserveSig returns the
         /// server's bool or int result as is, and InternalCall leaves the body to the runtime's COM

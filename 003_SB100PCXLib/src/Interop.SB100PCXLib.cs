@@ -385,8 +385,64 @@ namespace SB100PCXLib {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Release();
             System.GC.SuppressFinalize(this);
+        }
+        
+        ~_DSB100PCXEvents_EventProvider() {
+            this.Release();
+        }
+        
+        /// <summary>
+        /// Unadvises every sink helper still registered and releases the connection point.
+        /// </summary>
+        private void Release() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (_DSB100PCXEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        event _DSB100PCXEvents_OnReceiveEventEventHandler _DSB100PCXEvents_Event.OnReceiveEvent {
+            add { this.add_OnReceiveEvent(value); }
+            remove { this.remove_OnReceiveEvent(value); }
+        }
+        
+        event _DSB100PCXEvents_ConnectedEventHandler _DSB100PCXEvents_Event.Connected {
+            add { this.add_Connected(value); }
+            remove { this.remove_Connected(value); }
+        }
+        
+        event _DSB100PCXEvents_GetLogEventHandler _DSB100PCXEvents_Event.GetLog {
+            add { this.add_GetLog(value); }
+            remove { this.remove_GetLog(value); }
+        }
+        
+        event _DSB100PCXEvents_GetLogFileE60EventEventHandler _DSB100PCXEvents_Event.GetLogFileE60Event {
+            add { this.add_GetLogFileE60Event(value); }
+            remove { this.remove_GetLogFileE60Event(value); }
+        }
+        
+        event _DSB100PCXEvents_DeviceRequestEventHandler _DSB100PCXEvents_Event.DeviceRequest {
+            add { this.add_DeviceRequest(value); }
+            remove { this.remove_DeviceRequest(value); }
+        }
+        
+        event _DSB100PCXEvents_GetMLogEventHandler _DSB100PCXEvents_Event.GetMLog {
+            add { this.add_GetMLog(value); }
+            remove { this.remove_GetMLog(value); }
         }
     }
 }

@@ -15,6 +15,18 @@ namespace SB100PCXLib
 	[ClassInterface(ClassInterfaceType.None)]
 	public class SB100PCXClass : _DSB100PCX, SB100PCX, _DSB100PCXEvents_Event
 	{
+		public virtual extern event _DSB100PCXEvents_OnReceiveEventEventHandler OnReceiveEvent;
+		public virtual extern event _DSB100PCXEvents_ConnectedEventHandler Connected;
+		public virtual extern event _DSB100PCXEvents_GetLogEventHandler GetLog;
+		public virtual extern event _DSB100PCXEvents_GetLogFileE60EventEventHandler GetLogFileE60Event;
+		public virtual extern event _DSB100PCXEvents_DeviceRequestEventHandler DeviceRequest;
+		public virtual extern event _DSB100PCXEvents_GetMLogEventHandler GetMLog;
+		[DispId(1)]
+		public virtual extern int CommPort { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(2)]
+		public virtual extern bool ReadMark { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(3)]
+		public virtual extern int Baudrate { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 		/// <summary>
 		/// PreserveSig keeps the declared bool as the call's result, so a failed terminal operation
 		/// appears as false rather than being turned into an exception. Each DispId here must match
@@ -204,8 +216,8 @@ namespace SB100PCXLib
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(82)]
 		public virtual extern bool SetPassTime(int dwMachineNumber, [In][Out] ref int dwPassInfo);
 		/// <summary>
-		/// GetGroupTime is declared on this class but not on _DSB100PCX, so it can be reached only
-		/// through a SB100PCXClass reference, not through an interface variable.
+		/// GetGroupTime is declared on _DSB100PCX but not on _DSB100PCXDual, so it cannot be reached
+		/// through a _DSB100PCXDual variable.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(83)]
 		public virtual extern bool GetGroupTime(int dwMachineNumber, [In][Out] ref int dwPassInfo);

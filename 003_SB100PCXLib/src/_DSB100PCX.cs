@@ -15,7 +15,7 @@ namespace SB100PCXLib
 	[Guid("90336de4-566a-4421-8cc6-077b9e6f3404")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FLicensed)]
-	public interface _DSB100PCX
+	public interface _DSB100PCXDual
 	{
 		/// <summary>
 		/// The enroll data is passed as a VARIANT (UnmanagedType.Struct on object). The managed
