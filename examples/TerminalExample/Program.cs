@@ -58,7 +58,6 @@ namespace TerminalExample
         [STAThread]
         static void Main()
         {
-            Application.EnableVisualStyles();
             Application.Run(new MainForm());
         }
     }
