@@ -230,9 +230,10 @@ namespace Database_Setup_Library
 			// time to accept connections.
 			for (int i = 0; i < 10; i++)
 			{
+				MySqlConnection conn = null;
 				try
 				{
-					MySqlConnection conn = new MySqlConnection(connectionString);
+					conn = new MySqlConnection(connectionString);
 					conn.Open();
 					try
 					{
@@ -240,7 +241,7 @@ namespace Database_Setup_Library
 						// the catch and so to a fresh schema.
 						conn.ChangeDatabase("tam");
 						// bNew limits the question to the first attempt; after a Yes, a later
-						// retry finding tam skips straight to the break without recreating
+						// retry finding tam only opens the port and breaks, without recreating
 						// anything.
 						if (bNew && MessageBox.Show("Replace existing database?", "Database Exists", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 						{
@@ -248,6 +249,7 @@ namespace Database_Setup_Library
 						}
 						else
 						{
+							OpenPort(port, MySqlServiceName);
 							break;
 						}
 
@@ -256,8 +258,9 @@ namespace Database_Setup_Library
 					}
 					catch
 					{
-						// A fresh, closed connection is used after the failed ChangeDatabase; the
-						// script is expected to open it.
+						// A fresh, closed connection replaces the failed one after ChangeDatabase;
+						// the script is expected to open it.
+						conn.Dispose();
 						conn = new MySqlConnection(connectionString);
 					}
 
@@ -322,6 +325,13 @@ namespace Database_Setup_Library
 					EventLog.WriteEntry("NORDEVEX Server Setup", "Iter: " + i + "\r\n" + ex.Message, EventLogEntryType.Warning);
 					System.Threading.Thread.Sleep(2000);
 					continue;
+				}
+				finally
+				{
+					if (conn != null)
+					{
+						conn.Dispose();
+					}
 				}
 
 				break;
